@@ -146,6 +146,14 @@ namespace DentalShareCommunication {
 
 
         /// <summary>
+        /// Creates a session for the webservice at <paramref name="host"/>; call <c>Login</c> before any other method.
+        /// </summary>
+        public static Session Create(string host, string userDomain, string userLogin, string password) {
+            return new Session(host, userDomain, userLogin, password);
+        }
+
+
+        /// <summary>
         /// True if the client mode has been initialized
         /// </summary>
         private static bool HasClientMode
@@ -256,6 +264,8 @@ namespace DentalShareCommunication {
                     _proxyAuthBasic = Convert.ToBase64String(Encoding.UTF8.GetBytes(dsCfg.HttpProxyUser + ":" + dsCfg.HttpProxyPassword));
                     _soapAddHttpHeader.Headers.Set(HttpRequestHeader.ProxyAuthorization, "Basic " + _proxyAuthBasic);                   // for dslogging CCWS
                     HttpClient.DefaultRequestHeaders.ProxyAuthorization = new AuthenticationHeaderValue("Basic", _proxyAuthBasic);     // for httpclient CCWS handler
+                    _proxyAuthHeader = new HttpRequestMessageProperty { Method = "POST" };
+                    _proxyAuthHeader.Headers.Set(HttpRequestHeader.ProxyAuthorization, "Basic " + _proxyAuthBasic);
                 }
                 proxy.Credentials = new NetworkCredential(dsCfg.HttpProxyUser, dsCfg.HttpProxyPassword, dsCfg.HttpProxyDomain);
                 _useDefaultWebProxy = true;
@@ -1060,6 +1070,7 @@ namespace DentalShareCommunication {
             ConnectTimeout          = TimeSpan.FromSeconds(30),
             PooledConnectionIdleTimeout = TimeSpan.FromSeconds(60),
             PooledConnectionLifetime    = TimeSpan.FromSeconds(3600),
+            PlaintextStreamFilter       = GetPlaintextStreamFilter,
         };
 
         /// <summary>

@@ -157,312 +157,1511 @@ namespace DentalShareCommunication.DentalShareWSv2 {
         }
     }
 
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class InvalidSessionException {
+        
+        private string messageField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class InsufficientRightsException {
+        
+        private string messageField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class InvalidFileIdException {
+        
+        private string messageField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class ZoneViolationException {
+        
+        private string messageField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class NoMirrorException {
+        
+        private string messageField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class UnknownPropertyException {
+        
+        private string messageField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class UnfinishedUploadException {
+        
+        private string messageField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class FilesMissmatchException {
+        
+        private string messageField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class session {
+        
+        private string wsIdField;
+        
+        private string servletIdField;
+        
+        private string sessionAesField;
+        
+        private string uploadUrlField;
+        
+        private string downloadUrlField;
+        
+        private bool isAdminField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string wsId {
+            get {
+                return this.wsIdField;
+            }
+            set {
+                this.wsIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string servletId {
+            get {
+                return this.servletIdField;
+            }
+            set {
+                this.servletIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string sessionAes {
+            get {
+                return this.sessionAesField;
+            }
+            set {
+                this.sessionAesField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string uploadUrl {
+            get {
+                return this.uploadUrlField;
+            }
+            set {
+                this.uploadUrlField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string downloadUrl {
+            get {
+                return this.downloadUrlField;
+            }
+            set {
+                this.downloadUrlField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public bool isAdmin {
+            get {
+                return this.isAdminField;
+            }
+            set {
+                this.isAdminField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class targetUser {
+        
+        private string userField;
+        
+        private string domainField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string user {
+            get {
+                return this.userField;
+            }
+            set {
+                this.userField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string domain {
+            get {
+                return this.domainField;
+            }
+            set {
+                this.domainField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class property {
+        
+        private string nameField;
+        
+        private string valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class parameter {
+        
+        private string nameField;
+        
+        private string valueField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class uploadRequest {
+        
+        private string targetUserField;
+        
+        private string targetDomainField;
+        
+        private string incidentUuidField;
+        
+        private string rawHashField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string targetUser {
+            get {
+                return this.targetUserField;
+            }
+            set {
+                this.targetUserField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string targetDomain {
+            get {
+                return this.targetDomainField;
+            }
+            set {
+                this.targetDomainField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string incidentUuid {
+            get {
+                return this.incidentUuidField;
+            }
+            set {
+                this.incidentUuidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string rawHash {
+            get {
+                return this.rawHashField;
+            }
+            set {
+                this.rawHashField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class uploadGrant {
+        
+        private string uploadIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string uploadId {
+            get {
+                return this.uploadIdField;
+            }
+            set {
+                this.uploadIdField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class finalizeRequest {
+        
+        private string uploadIdField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string uploadId {
+            get {
+                return this.uploadIdField;
+            }
+            set {
+                this.uploadIdField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class uploadFilter {
+        
+        private string stateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class uploadInfo {
+        
+        private string uploadIdField;
+        
+        private string incidentUuidField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string uploadId {
+            get {
+                return this.uploadIdField;
+            }
+            set {
+                this.uploadIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string incidentUuid {
+            get {
+                return this.incidentUuidField;
+            }
+            set {
+                this.incidentUuidField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class uploadStatus {
+        
+        private string uploadIdField;
+        
+        private string stateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string uploadId {
+            get {
+                return this.uploadIdField;
+            }
+            set {
+                this.uploadIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class uploadDetails {
+        
+        private string uploadIdField;
+        
+        private string userField;
+        
+        private string domainField;
+        
+        private string targetUserField;
+        
+        private string targetDomainField;
+        
+        private string incidentUuidField;
+        
+        private string rawHashField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string uploadId {
+            get {
+                return this.uploadIdField;
+            }
+            set {
+                this.uploadIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string user {
+            get {
+                return this.userField;
+            }
+            set {
+                this.userField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=2)]
+        public string domain {
+            get {
+                return this.domainField;
+            }
+            set {
+                this.domainField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=3)]
+        public string targetUser {
+            get {
+                return this.targetUserField;
+            }
+            set {
+                this.targetUserField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=4)]
+        public string targetDomain {
+            get {
+                return this.targetDomainField;
+            }
+            set {
+                this.targetDomainField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=5)]
+        public string incidentUuid {
+            get {
+                return this.incidentUuidField;
+            }
+            set {
+                this.incidentUuidField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=6)]
+        public string rawHash {
+            get {
+                return this.rawHashField;
+            }
+            set {
+                this.rawHashField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class uploadIps {
+        
+        private string uploadIdField;
+        
+        private string[] ipsField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string uploadId {
+            get {
+                return this.uploadIdField;
+            }
+            set {
+                this.uploadIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("ips", Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public string[] ips {
+            get {
+                return this.ipsField;
+            }
+            set {
+                this.ipsField = value;
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare")]
+    public class holdTime {
+        
+        private string uploadIdField;
+        
+        private System.DateTime holdUntilField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=0)]
+        public string uploadId {
+            get {
+                return this.uploadIdField;
+            }
+            set {
+                this.uploadIdField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, Order=1)]
+        public System.DateTime holdUntil {
+            get {
+                return this.holdUntilField;
+            }
+            set {
+                this.holdUntilField = value;
+            }
+        }
+    }
+
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
-    public class dentalshareClient : System.ServiceModel.ClientBase<DentalShareCommunication.DentalShareWSv2.dentalshare>, DentalShareCommunication.DentalShareWSv2.dentalshare {
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="setLanguageRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class setLanguageRequest {
         
-        public dentalshareClient() : 
-                base(dentalshareClient.GetDefaultBinding(), dentalshareClient.GetDefaultEndpointAddress()) {
-            this.Endpoint.Name = EndpointConfiguration.DentalshareImplPort.ToString();
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string languageCode;
+        
+        public setLanguageRequest() {
         }
         
-        public dentalshareClient(EndpointConfiguration endpointConfiguration) : 
-                base(dentalshareClient.GetBindingForEndpoint(endpointConfiguration), dentalshareClient.GetEndpointAddress(endpointConfiguration)) {
-            this.Endpoint.Name = endpointConfiguration.ToString();
+        public setLanguageRequest(string sessionId, string languageCode) {
+            this.sessionId = sessionId;
+            this.languageCode = languageCode;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="setLanguageResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class setLanguageResponse {
+        
+        public setLanguageResponse() {
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="loginRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class loginRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string domain;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string user;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string password;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string dongleId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string version;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=5)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ushort clientMode;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=6)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string authorization;
+        
+        public loginRequest() {
         }
         
-        public dentalshareClient(EndpointConfiguration endpointConfiguration, string remoteAddress) : 
-                base(dentalshareClient.GetBindingForEndpoint(endpointConfiguration), new System.ServiceModel.EndpointAddress(remoteAddress)) {
-            this.Endpoint.Name = endpointConfiguration.ToString();
+        public loginRequest(string domain, string user, string password, string dongleId, string version, ushort clientMode, string authorization) {
+            this.domain = domain;
+            this.user = user;
+            this.password = password;
+            this.dongleId = dongleId;
+            this.version = version;
+            this.clientMode = clientMode;
+            this.authorization = authorization;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="loginResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class loginResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.session session;
+        
+        public loginResponse() {
         }
         
-        public dentalshareClient(EndpointConfiguration endpointConfiguration, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(dentalshareClient.GetBindingForEndpoint(endpointConfiguration), remoteAddress) {
-            this.Endpoint.Name = endpointConfiguration.ToString();
+        public loginResponse(DentalShareCommunication.DentalShareWSv2.session session) {
+            this.session = session;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="initUploadRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class initUploadRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.uploadRequest uploadRequest;
+        
+        public initUploadRequest() {
         }
         
-        public dentalshareClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(binding, remoteAddress) {
+        public initUploadRequest(string sessionId, DentalShareCommunication.DentalShareWSv2.uploadRequest uploadRequest) {
+            this.sessionId = sessionId;
+            this.uploadRequest = uploadRequest;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="initUploadResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class initUploadResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.uploadGrant uploadGrant;
+        
+        public initUploadResponse() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.blockByRawHashResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.blockByRawHashAsync(DentalShareCommunication.DentalShareWSv2.blockByRawHashRequest request) {
-            return base.Channel.blockByRawHashAsync(request);
+        public initUploadResponse(DentalShareCommunication.DentalShareWSv2.uploadGrant uploadGrant) {
+            this.uploadGrant = uploadGrant;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="checkChecksumRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class checkChecksumRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string uploadId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string incidentUuid;
+        
+        public checkChecksumRequest() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.blockByRawHashResponse> blockByRawHashAsync(string sessionId, string[] rawHash) {
-            DentalShareCommunication.DentalShareWSv2.blockByRawHashRequest inValue = new DentalShareCommunication.DentalShareWSv2.blockByRawHashRequest();
-            inValue.sessionId = sessionId;
-            inValue.rawHash = rawHash;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).blockByRawHashAsync(inValue);
+        public checkChecksumRequest(string sessionId, string uploadId, string incidentUuid) {
+            this.sessionId = sessionId;
+            this.uploadId = uploadId;
+            this.incidentUuid = incidentUuid;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="checkChecksumResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class checkChecksumResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool @return;
+        
+        public checkChecksumResponse() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.cancelUploadResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.cancelUploadAsync(DentalShareCommunication.DentalShareWSv2.cancelUploadRequest request) {
-            return base.Channel.cancelUploadAsync(request);
+        public checkChecksumResponse(bool @return) {
+            this.@return = @return;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="resumeUploadRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class resumeUploadRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.uploadGrant uploadGrant;
+        
+        public resumeUploadRequest() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.cancelUploadResponse> cancelUploadAsync(string sessionId, DentalShareCommunication.DentalShareWSv2.uploadGrant uploadGrant) {
-            DentalShareCommunication.DentalShareWSv2.cancelUploadRequest inValue = new DentalShareCommunication.DentalShareWSv2.cancelUploadRequest();
-            inValue.sessionId = sessionId;
-            inValue.uploadGrant = uploadGrant;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).cancelUploadAsync(inValue);
+        public resumeUploadRequest(string sessionId, DentalShareCommunication.DentalShareWSv2.uploadGrant uploadGrant) {
+            this.sessionId = sessionId;
+            this.uploadGrant = uploadGrant;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="resumeUploadResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class resumeUploadResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.uploadGrant resumeGrant;
+        
+        public resumeUploadResponse() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.checkChecksumResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.checkChecksumAsync(DentalShareCommunication.DentalShareWSv2.checkChecksumRequest request) {
-            return base.Channel.checkChecksumAsync(request);
+        public resumeUploadResponse(DentalShareCommunication.DentalShareWSv2.uploadGrant resumeGrant) {
+            this.resumeGrant = resumeGrant;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="finalizeUploadRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class finalizeUploadRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.finalizeRequest finalizeRequest;
+        
+        public finalizeUploadRequest() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.checkChecksumResponse> checkChecksumAsync(string sessionId, string uploadId, string incidentUuid) {
-            DentalShareCommunication.DentalShareWSv2.checkChecksumRequest inValue = new DentalShareCommunication.DentalShareWSv2.checkChecksumRequest();
-            inValue.sessionId = sessionId;
-            inValue.uploadId = uploadId;
-            inValue.incidentUuid = incidentUuid;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).checkChecksumAsync(inValue);
+        public finalizeUploadRequest(string sessionId, DentalShareCommunication.DentalShareWSv2.finalizeRequest finalizeRequest) {
+            this.sessionId = sessionId;
+            this.finalizeRequest = finalizeRequest;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="finalizeUploadResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class finalizeUploadResponse {
+        
+        public finalizeUploadResponse() {
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="cancelUploadRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class cancelUploadRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.uploadGrant uploadGrant;
+        
+        public cancelUploadRequest() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.checkDongleIdResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.checkDongleIdAsync(DentalShareCommunication.DentalShareWSv2.checkDongleIdRequest request) {
-            return base.Channel.checkDongleIdAsync(request);
+        public cancelUploadRequest(string sessionId, DentalShareCommunication.DentalShareWSv2.uploadGrant uploadGrant) {
+            this.sessionId = sessionId;
+            this.uploadGrant = uploadGrant;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="cancelUploadResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class cancelUploadResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public bool somethingWasDeleted;
+        
+        public cancelUploadResponse() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.checkDongleIdResponse> checkDongleIdAsync(string sessionId, string dongleId) {
-            DentalShareCommunication.DentalShareWSv2.checkDongleIdRequest inValue = new DentalShareCommunication.DentalShareWSv2.checkDongleIdRequest();
-            inValue.sessionId = sessionId;
-            inValue.dongleId = dongleId;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).checkDongleIdAsync(inValue);
+        public cancelUploadResponse(bool somethingWasDeleted) {
+            this.somethingWasDeleted = somethingWasDeleted;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listTargetUsersRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class listTargetUsersRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        public listTargetUsersRequest() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.deleteByRawHashResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.deleteByRawHashAsync(DentalShareCommunication.DentalShareWSv2.deleteByRawHashRequest request) {
-            return base.Channel.deleteByRawHashAsync(request);
+        public listTargetUsersRequest(string sessionId) {
+            this.sessionId = sessionId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listTargetUsersResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class listTargetUsersResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("listOfTargetUsers", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.targetUser[] listOfTargetUsers;
+        
+        public listTargetUsersResponse() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.deleteByRawHashResponse> deleteByRawHashAsync(string sessionId, string[] rawHash) {
-            DentalShareCommunication.DentalShareWSv2.deleteByRawHashRequest inValue = new DentalShareCommunication.DentalShareWSv2.deleteByRawHashRequest();
-            inValue.sessionId = sessionId;
-            inValue.rawHash = rawHash;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).deleteByRawHashAsync(inValue);
+        public listTargetUsersResponse(DentalShareCommunication.DentalShareWSv2.targetUser[] listOfTargetUsers) {
+            this.listOfTargetUsers = listOfTargetUsers;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="checkDongleIdRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class checkDongleIdRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string dongleId;
+        
+        public checkDongleIdRequest() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.finalizeUploadResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.finalizeUploadAsync(DentalShareCommunication.DentalShareWSv2.finalizeUploadRequest request) {
-            return base.Channel.finalizeUploadAsync(request);
+        public checkDongleIdRequest(string sessionId, string dongleId) {
+            this.sessionId = sessionId;
+            this.dongleId = dongleId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="checkDongleIdResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class checkDongleIdResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public System.DateTime @return;
+        
+        public checkDongleIdResponse() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.finalizeUploadResponse> finalizeUploadAsync(string sessionId, DentalShareCommunication.DentalShareWSv2.finalizeRequest finalizeRequest) {
-            DentalShareCommunication.DentalShareWSv2.finalizeUploadRequest inValue = new DentalShareCommunication.DentalShareWSv2.finalizeUploadRequest();
-            inValue.sessionId = sessionId;
-            inValue.finalizeRequest = finalizeRequest;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).finalizeUploadAsync(inValue);
+        public checkDongleIdResponse(System.DateTime @return) {
+            this.@return = @return;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getUserPropertyRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class getUserPropertyRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string propertyName;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string user;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string domain;
+        
+        public getUserPropertyRequest() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.finishedDownloadingResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.finishedDownloadingAsync(DentalShareCommunication.DentalShareWSv2.finishedDownloadingRequest request) {
-            return base.Channel.finishedDownloadingAsync(request);
+        public getUserPropertyRequest(string sessionId, string propertyName, string user, string domain) {
+            this.sessionId = sessionId;
+            this.propertyName = propertyName;
+            this.user = user;
+            this.domain = domain;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getUserPropertyResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class getUserPropertyResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.property @return;
+        
+        public getUserPropertyResponse() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.finishedDownloadingResponse> finishedDownloadingAsync(string sessionId, string uploadId) {
-            DentalShareCommunication.DentalShareWSv2.finishedDownloadingRequest inValue = new DentalShareCommunication.DentalShareWSv2.finishedDownloadingRequest();
-            inValue.sessionId = sessionId;
-            inValue.uploadId = uploadId;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).finishedDownloadingAsync(inValue);
+        public getUserPropertyResponse(DentalShareCommunication.DentalShareWSv2.property @return) {
+            this.@return = @return;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="deleteByRawHashRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class deleteByRawHashRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("rawHash", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] rawHash;
+        
+        public deleteByRawHashRequest() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.getConfigOverridesResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.getConfigOverridesAsync(DentalShareCommunication.DentalShareWSv2.getConfigOverridesRequest request) {
-            return base.Channel.getConfigOverridesAsync(request);
+        public deleteByRawHashRequest(string sessionId, string[] rawHash) {
+            this.sessionId = sessionId;
+            this.rawHash = rawHash;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="blockByRawHashRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class blockByRawHashRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("rawHash", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] rawHash;
+        
+        public blockByRawHashRequest() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.getConfigOverridesResponse> getConfigOverridesAsync(string sessionId) {
-            DentalShareCommunication.DentalShareWSv2.getConfigOverridesRequest inValue = new DentalShareCommunication.DentalShareWSv2.getConfigOverridesRequest();
-            inValue.sessionId = sessionId;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).getConfigOverridesAsync(inValue);
+        public blockByRawHashRequest(string sessionId, string[] rawHash) {
+            this.sessionId = sessionId;
+            this.rawHash = rawHash;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getServerVersionRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class getServerVersionRequest {
+        
+        public getServerVersionRequest() {
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getServerVersionResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class getServerVersionResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string @return;
+        
+        public getServerVersionResponse() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.getHoldTimeResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.getHoldTimeAsync(DentalShareCommunication.DentalShareWSv2.getHoldTimeRequest request) {
-            return base.Channel.getHoldTimeAsync(request);
+        public getServerVersionResponse(string @return) {
+            this.@return = @return;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getHoldTimeRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class getHoldTimeRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("uploadIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] uploadIds;
+        
+        public getHoldTimeRequest() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.getHoldTimeResponse> getHoldTimeAsync(string sessionId, string[] uploadIds) {
-            DentalShareCommunication.DentalShareWSv2.getHoldTimeRequest inValue = new DentalShareCommunication.DentalShareWSv2.getHoldTimeRequest();
-            inValue.sessionId = sessionId;
-            inValue.uploadIds = uploadIds;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).getHoldTimeAsync(inValue);
+        public getHoldTimeRequest(string sessionId, string[] uploadIds) {
+            this.sessionId = sessionId;
+            this.uploadIds = uploadIds;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getHoldTimeResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class getHoldTimeResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.holdTime[] @return;
+        
+        public getHoldTimeResponse() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.getServerVersionResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.getServerVersionAsync(DentalShareCommunication.DentalShareWSv2.getServerVersionRequest request) {
-            return base.Channel.getServerVersionAsync(request);
+        public getHoldTimeResponse(DentalShareCommunication.DentalShareWSv2.holdTime[] @return) {
+            this.@return = @return;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listUploadsRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class listUploadsRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.uploadFilter filter;
+        
+        public listUploadsRequest() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.getServerVersionResponse> getServerVersionAsync() {
-            DentalShareCommunication.DentalShareWSv2.getServerVersionRequest inValue = new DentalShareCommunication.DentalShareWSv2.getServerVersionRequest();
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).getServerVersionAsync(inValue);
+        public listUploadsRequest(string sessionId, DentalShareCommunication.DentalShareWSv2.uploadFilter filter) {
+            this.sessionId = sessionId;
+            this.filter = filter;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listUploadsResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class listUploadsResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.uploadInfo[] @return;
+        
+        public listUploadsResponse() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.getUploadDetailsResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.getUploadDetailsAsync(DentalShareCommunication.DentalShareWSv2.getUploadDetailsRequest request) {
-            return base.Channel.getUploadDetailsAsync(request);
+        public listUploadsResponse(DentalShareCommunication.DentalShareWSv2.uploadInfo[] @return) {
+            this.@return = @return;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getUploadDetailsRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class getUploadDetailsRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("uploadIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] uploadIds;
+        
+        public getUploadDetailsRequest() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.getUploadDetailsResponse> getUploadDetailsAsync(string sessionId, string[] uploadIds) {
-            DentalShareCommunication.DentalShareWSv2.getUploadDetailsRequest inValue = new DentalShareCommunication.DentalShareWSv2.getUploadDetailsRequest();
-            inValue.sessionId = sessionId;
-            inValue.uploadIds = uploadIds;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).getUploadDetailsAsync(inValue);
+        public getUploadDetailsRequest(string sessionId, string[] uploadIds) {
+            this.sessionId = sessionId;
+            this.uploadIds = uploadIds;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getUploadDetailsResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class getUploadDetailsResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.uploadDetails[] @return;
+        
+        public getUploadDetailsResponse() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.getUploadStatusResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.getUploadStatusAsync(DentalShareCommunication.DentalShareWSv2.getUploadStatusRequest request) {
-            return base.Channel.getUploadStatusAsync(request);
+        public getUploadDetailsResponse(DentalShareCommunication.DentalShareWSv2.uploadDetails[] @return) {
+            this.@return = @return;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getUploadStatusRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class getUploadStatusRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("uploadIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] uploadIds;
+        
+        public getUploadStatusRequest() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.getUploadStatusResponse> getUploadStatusAsync(string sessionId, string[] uploadIds) {
-            DentalShareCommunication.DentalShareWSv2.getUploadStatusRequest inValue = new DentalShareCommunication.DentalShareWSv2.getUploadStatusRequest();
-            inValue.sessionId = sessionId;
-            inValue.uploadIds = uploadIds;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).getUploadStatusAsync(inValue);
+        public getUploadStatusRequest(string sessionId, string[] uploadIds) {
+            this.sessionId = sessionId;
+            this.uploadIds = uploadIds;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getUploadStatusResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class getUploadStatusResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.uploadStatus[] @return;
+        
+        public getUploadStatusResponse() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.getUserPropertyResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.getUserPropertyAsync(DentalShareCommunication.DentalShareWSv2.getUserPropertyRequest request) {
-            return base.Channel.getUserPropertyAsync(request);
+        public getUploadStatusResponse(DentalShareCommunication.DentalShareWSv2.uploadStatus[] @return) {
+            this.@return = @return;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listIpsRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class listIpsRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute("uploadIds", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string[] uploadIds;
+        
+        public listIpsRequest() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.getUserPropertyResponse> getUserPropertyAsync(string sessionId, string propertyName, string user, string domain) {
-            DentalShareCommunication.DentalShareWSv2.getUserPropertyRequest inValue = new DentalShareCommunication.DentalShareWSv2.getUserPropertyRequest();
-            inValue.sessionId = sessionId;
-            inValue.propertyName = propertyName;
-            inValue.user = user;
-            inValue.domain = domain;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).getUserPropertyAsync(inValue);
+        public listIpsRequest(string sessionId, string[] uploadIds) {
+            this.sessionId = sessionId;
+            this.uploadIds = uploadIds;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="listIpsResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class listIpsResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.uploadIps[] @return;
+        
+        public listIpsResponse() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.initUploadResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.initUploadAsync(DentalShareCommunication.DentalShareWSv2.initUploadRequest request) {
-            return base.Channel.initUploadAsync(request);
+        public listIpsResponse(DentalShareCommunication.DentalShareWSv2.uploadIps[] @return) {
+            this.@return = @return;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getConfigOverridesRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class getConfigOverridesRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        public getConfigOverridesRequest() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.initUploadResponse> initUploadAsync(string sessionId, DentalShareCommunication.DentalShareWSv2.uploadRequest uploadRequest) {
-            DentalShareCommunication.DentalShareWSv2.initUploadRequest inValue = new DentalShareCommunication.DentalShareWSv2.initUploadRequest();
-            inValue.sessionId = sessionId;
-            inValue.uploadRequest = uploadRequest;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).initUploadAsync(inValue);
+        public getConfigOverridesRequest(string sessionId) {
+            this.sessionId = sessionId;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getConfigOverridesResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class getConfigOverridesResponse {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("return", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public DentalShareCommunication.DentalShareWSv2.parameter[] @return;
+        
+        public getConfigOverridesResponse() {
         }
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.listIpsResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.listIpsAsync(DentalShareCommunication.DentalShareWSv2.listIpsRequest request) {
-            return base.Channel.listIpsAsync(request);
+        public getConfigOverridesResponse(DentalShareCommunication.DentalShareWSv2.parameter[] @return) {
+            this.@return = @return;
+        }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="finishedDownloadingRequest", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class finishedDownloadingRequest {
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string sessionId;
+        
+        /// <remarks/>
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="de.dalretix.dentalshare.ws.dentalshare", Order=1)]
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string uploadId;
+        
+        public finishedDownloadingRequest() {
         }
         
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.listIpsResponse> listIpsAsync(string sessionId, string[] uploadIds) {
-            DentalShareCommunication.DentalShareWSv2.listIpsRequest inValue = new DentalShareCommunication.DentalShareWSv2.listIpsRequest();
-            inValue.sessionId = sessionId;
-            inValue.uploadIds = uploadIds;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).listIpsAsync(inValue);
+        public finishedDownloadingRequest(string sessionId, string uploadId) {
+            this.sessionId = sessionId;
+            this.uploadId = uploadId;
         }
+    }
+
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Tools.ServiceModel.Svcutil", "2.1.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="finishedDownloadingResponse", WrapperNamespace="de.dalretix.dentalshare.ws.dentalshare", IsWrapped=true)]
+    public class finishedDownloadingResponse {
         
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.listTargetUsersResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.listTargetUsersAsync(DentalShareCommunication.DentalShareWSv2.listTargetUsersRequest request) {
-            return base.Channel.listTargetUsersAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.listTargetUsersResponse> listTargetUsersAsync(string sessionId) {
-            DentalShareCommunication.DentalShareWSv2.listTargetUsersRequest inValue = new DentalShareCommunication.DentalShareWSv2.listTargetUsersRequest();
-            inValue.sessionId = sessionId;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).listTargetUsersAsync(inValue);
-        }
-        
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.listUploadsResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.listUploadsAsync(DentalShareCommunication.DentalShareWSv2.listUploadsRequest request) {
-            return base.Channel.listUploadsAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.listUploadsResponse> listUploadsAsync(string sessionId, DentalShareCommunication.DentalShareWSv2.uploadFilter filter) {
-            DentalShareCommunication.DentalShareWSv2.listUploadsRequest inValue = new DentalShareCommunication.DentalShareWSv2.listUploadsRequest();
-            inValue.sessionId = sessionId;
-            inValue.filter = filter;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).listUploadsAsync(inValue);
-        }
-        
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.loginResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.loginAsync(DentalShareCommunication.DentalShareWSv2.loginRequest request) {
-            return base.Channel.loginAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.loginResponse> loginAsync(string domain, string user, string password, string dongleId, string version, ushort clientMode, string authorization) {
-            DentalShareCommunication.DentalShareWSv2.loginRequest inValue = new DentalShareCommunication.DentalShareWSv2.loginRequest();
-            inValue.domain = domain;
-            inValue.user = user;
-            inValue.password = password;
-            inValue.dongleId = dongleId;
-            inValue.version = version;
-            inValue.clientMode = clientMode;
-            inValue.authorization = authorization;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).loginAsync(inValue);
-        }
-        
-        public virtual System.Threading.Tasks.Task OpenAsync() {
-            return System.Threading.Tasks.Task.Factory.FromAsync(((System.ServiceModel.ICommunicationObject)(this)).BeginOpen(null, null), new System.Action<System.IAsyncResult>(((System.ServiceModel.ICommunicationObject)(this)).EndOpen));
-        }
-        
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.resumeUploadResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.resumeUploadAsync(DentalShareCommunication.DentalShareWSv2.resumeUploadRequest request) {
-            return base.Channel.resumeUploadAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.resumeUploadResponse> resumeUploadAsync(string sessionId, DentalShareCommunication.DentalShareWSv2.uploadGrant uploadGrant) {
-            DentalShareCommunication.DentalShareWSv2.resumeUploadRequest inValue = new DentalShareCommunication.DentalShareWSv2.resumeUploadRequest();
-            inValue.sessionId = sessionId;
-            inValue.uploadGrant = uploadGrant;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).resumeUploadAsync(inValue);
-        }
-        
-        [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
-        System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.setLanguageResponse> DentalShareCommunication.DentalShareWSv2.dentalshare.setLanguageAsync(DentalShareCommunication.DentalShareWSv2.setLanguageRequest request) {
-            return base.Channel.setLanguageAsync(request);
-        }
-        
-        public System.Threading.Tasks.Task<DentalShareCommunication.DentalShareWSv2.setLanguageResponse> setLanguageAsync(string sessionId, string languageCode) {
-            DentalShareCommunication.DentalShareWSv2.setLanguageRequest inValue = new DentalShareCommunication.DentalShareWSv2.setLanguageRequest();
-            inValue.sessionId = sessionId;
-            inValue.languageCode = languageCode;
-            return ((DentalShareCommunication.DentalShareWSv2.dentalshare)(this)).setLanguageAsync(inValue);
-        }
-        
-        private static System.ServiceModel.Channels.Binding GetBindingForEndpoint(EndpointConfiguration endpointConfiguration) {
-            if ((endpointConfiguration == EndpointConfiguration.DentalshareImplPort)) {
-                System.ServiceModel.BasicHttpBinding result = new System.ServiceModel.BasicHttpBinding();
-                result.MaxBufferSize = 2147483647;
-                result.ReaderQuotas = System.Xml.XmlDictionaryReaderQuotas.Max;
-                result.MaxReceivedMessageSize = 2147483647;
-                result.AllowCookies = true;
-                return result;
-            }
-            throw new System.InvalidOperationException(string.Format("Es wurde kein Endpunkt mit dem Namen \"{0}\" gefunden.", endpointConfiguration));
-        }
-        
-        private static System.ServiceModel.Channels.Binding GetDefaultBinding() {
-            return dentalshareClient.GetBindingForEndpoint(EndpointConfiguration.DentalshareImplPort);
-        }
-        
-        private static System.ServiceModel.EndpointAddress GetDefaultEndpointAddress() {
-            return dentalshareClient.GetEndpointAddress(EndpointConfiguration.DentalshareImplPort);
-        }
-        
-        private static System.ServiceModel.EndpointAddress GetEndpointAddress(EndpointConfiguration endpointConfiguration) {
-            if ((endpointConfiguration == EndpointConfiguration.DentalshareImplPort)) {
-                return new System.ServiceModel.EndpointAddress("http://localhost:8080/backend/ws/v2/dentalshare");
-            }
-            throw new System.InvalidOperationException(string.Format("Es wurde kein Endpunkt mit dem Namen \"{0}\" gefunden.", endpointConfiguration));
-        }
-        
-        public enum EndpointConfiguration {
-            
-            DentalshareImplPort,
+        public finishedDownloadingResponse() {
         }
     }
 }
