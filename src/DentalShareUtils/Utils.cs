@@ -32,10 +32,10 @@ namespace DentalShareUtils {
         }
 
         /// <summary>
-        /// A preference of the DentalCAD host program, from its preferences file beside the program; null if none is set.
+        /// A preference of the CAD host program, from its preferences file beside the program; null if none is set.
         /// </summary>
         public static string GetDentalCadPreference(string name) {
-            ReadSettingsFile("DentalCADPreferences.ini").TryGetValue(name, out var value);
+            ReadSettingsFile("CadPreferences.ini").TryGetValue(name, out var value);
             return value;
         }
 

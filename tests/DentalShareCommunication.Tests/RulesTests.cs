@@ -113,7 +113,7 @@ namespace DentalShareCommunication.Tests {
 
         [Fact]
         public void AdjustProtocol_ForcesTheConfiguredScheme_DropsDefaultPorts() {
-            // UseHTTPS = false in the DentalCAD preferences beside the tests
+            // UseHTTPS = false in the CAD preferences beside the tests
             Assert.Equal("http://files.example.org/dl", Session.AdjustProtocol("https://files.example.org:443/dl/"));
             Assert.Equal("http://files.example.org:8443/dl", Session.AdjustProtocol("https://files.example.org:8443/dl"));
         }
