@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace DentalShareUtils {
 
     /// <summary>
@@ -16,16 +18,11 @@ namespace DentalShareUtils {
 
         private DentalShareSettingsUtil() {
             var settings = Utils.ReadSettingsFile("DentalShareSettings.ini");
-            settings.TryGetValue("HttpProxyAddress", out var address);
-            settings.TryGetValue("HttpProxyUser", out var user);
-            settings.TryGetValue("HttpProxyPassword", out var password);
-            settings.TryGetValue("HttpProxyDomain", out var domain);
-            settings.TryGetValue("HttpProxyUseWindowsCredentials", out var useWindowsCredentials);
-            HttpProxyAddress = address;
-            HttpProxyUser = user;
-            HttpProxyPassword = password;
-            HttpProxyDomain = domain;
-            HttpProxyUseWindowsCredentials = bool.TryParse(useWindowsCredentials, out var use) && use;
+            HttpProxyAddress = settings.GetValueOrDefault("HttpProxyAddress");
+            HttpProxyUser = settings.GetValueOrDefault("HttpProxyUser");
+            HttpProxyPassword = settings.GetValueOrDefault("HttpProxyPassword");
+            HttpProxyDomain = settings.GetValueOrDefault("HttpProxyDomain");
+            HttpProxyUseWindowsCredentials = bool.TryParse(settings.GetValueOrDefault("HttpProxyUseWindowsCredentials"), out var use) && use;
         }
     }
 }

@@ -35,8 +35,7 @@ namespace DentalShareUtils {
         /// A preference of the CAD host program, from its preferences file beside the program; null if none is set.
         /// </summary>
         public static string GetDentalCadPreference(string name) {
-            ReadSettingsFile("CadPreferences.ini").TryGetValue(name, out var value);
-            return value;
+            return ReadSettingsFile("CadPreferences.ini").GetValueOrDefault(name);
         }
 
         /// <summary>

@@ -66,22 +66,29 @@ namespace DentalShareBackend {
             return session;
         }
 
-        private UserSession CheckAdmin(string sessionId) {
-            var session = Check(sessionId);
-            if (!session.User.IsAdmin)
+        private void CheckAdmin(string sessionId) {
+            if (!Check(sessionId).User.IsAdmin)
                 throw Fault(new InsufficientRightsException(), "administrator rights required");
-            return session;
         }
 
         private static bool IsUser(BackendUser user, string name, string domain) => user.User == name && user.Domain == domain;
 
         private static bool IsTarget(Upload upload, BackendUser user) => IsUser(user, upload.TargetUser, upload.TargetDomain);
 
-        /// <summary>The uploads the caller sent or receives, of the given ids</summary>
-        private IEnumerable<Upload> Visible(UserSession session, string[] uploadIds) {
+        private static bool IsVisible(Upload upload, UserSession session) => upload.Sender == session.User || IsTarget(upload, session.User);
+
+        /// <summary>The uploads of the given ids that exist</summary>
+        private IEnumerable<Upload> Find(string[] uploadIds) {
             return (uploadIds ?? new string[0])
                 .Select(id => _uploads.TryGetValue(id, out var upload) ? upload : null)
-                .Where(u => u != null && (u.Sender == session.User || IsTarget(u, session.User)));
+                .Where(u => u != null);
+        }
+
+        /// <summary>The uploads the caller sent or receives, of the given ids</summary>
+        private IEnumerable<Upload> Visible(UserSession session, string[] uploadIds) => Find(uploadIds).Where(u => IsVisible(u, session));
+
+        private Upload[] ByRawHash(string[] rawHashes) {
+            return _uploads.Values.Where(u => rawHashes != null && rawHashes.Contains(u.RawHash)).ToArray();
         }
 
         /// <summary>An open upload of the caller</summary>
@@ -199,8 +206,8 @@ namespace DentalShareBackend {
         public listUploadsResponse listUploads(listUploadsRequest request) {
             var session = Check(request.sessionId);
             var state = request.filter?.state;
-            return new listUploadsResponse(Visible(session, _uploads.Keys.ToArray())
-                .Where(u => string.IsNullOrEmpty(state) || u.State == state)
+            return new listUploadsResponse(_uploads.Values
+                .Where(u => IsVisible(u, session) && (string.IsNullOrEmpty(state) || u.State == state))
                 .Select(u => new uploadInfo { uploadId = u.Id, incidentUuid = u.IncidentUuid }).ToArray());
         }
 
@@ -223,14 +230,13 @@ namespace DentalShareBackend {
 
         public listIpsResponse listIps(listIpsRequest request) {
             CheckAdmin(request.sessionId);
-            return new listIpsResponse((request.uploadIds ?? new string[0])
-                .Select(id => _uploads.TryGetValue(id, out var u) ? new uploadIps { uploadId = u.Id, ips = new[] { u.Ip } } : null)
-                .Where(u => u != null).ToArray());
+            return new listIpsResponse(Find(request.uploadIds)
+                .Select(u => new uploadIps { uploadId = u.Id, ips = new[] { u.Ip } }).ToArray());
         }
 
         public blockByRawHashResponse blockByRawHash(blockByRawHashRequest request) {
             CheckAdmin(request.sessionId);
-            var found = _uploads.Values.Where(u => request.rawHash != null && request.rawHash.Contains(u.RawHash)).ToArray();
+            var found = ByRawHash(request.rawHash);
             foreach (var upload in found)
                 upload.State = Blocked;
             return new blockByRawHashResponse(found.Select(u => new blockDeleteStatus { id = u.Id, isBlocked = true }).ToArray());
@@ -238,7 +244,7 @@ namespace DentalShareBackend {
 
         public deleteByRawHashResponse deleteByRawHash(deleteByRawHashRequest request) {
             CheckAdmin(request.sessionId);
-            var found = _uploads.Values.Where(u => request.rawHash != null && request.rawHash.Contains(u.RawHash)).ToArray();
+            var found = ByRawHash(request.rawHash);
             return new deleteByRawHashResponse(found.Select(u => new blockDeleteStatus {
                 id = u.Id, isBlocked = u.State == Blocked, isDeleted = _uploads.TryRemove(u.Id, out _),
             }).ToArray());
