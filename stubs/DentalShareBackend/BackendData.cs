@@ -13,7 +13,7 @@ namespace DentalShareBackend {
         public int SessionIdleSeconds { get; set; } = 1800;
         /// <summary>Days an upload is held.</summary>
         public int HoldDays { get; set; } = 14;
-        /// <summary>Key roll-out: while set (base64), each user's first login is answered with "outdated public key" and this key.</summary>
+        /// <summary>Key roll-out: while set (base64), the first login from each client address is answered with "outdated public key" and this key.</summary>
         public string NewPublicKey { get; set; }
         public List<parameter> ConfigOverrides { get; set; } = new List<parameter>();
         public List<BackendUser> Users { get; set; } = new List<BackendUser>();

@@ -38,7 +38,7 @@ namespace DentalShareBackend {
         private readonly IHttpContextAccessor _http;
         private readonly ConcurrentDictionary<string, UserSession> _sessions = new ConcurrentDictionary<string, UserSession>();
         private readonly ConcurrentDictionary<string, Upload> _uploads = new ConcurrentDictionary<string, Upload>();
-        private readonly ConcurrentDictionary<BackendUser, bool> _sentNewKey = new ConcurrentDictionary<BackendUser, bool>();
+        private readonly ConcurrentDictionary<string, bool> _sentNewKey = new ConcurrentDictionary<string, bool>();
 
         public DentalShareService(BackendData data, BackendEndpoints endpoints, IHttpContextAccessor http) {
             _data = data;
@@ -103,7 +103,7 @@ namespace DentalShareBackend {
             if (user == null || user.Password != request.password)
                 throw Fault(new AuthenticationException(), "wrong user or password");
 
-            if (_data.NewPublicKey != null && _sentNewKey.TryAdd(user, true)) {
+            if (_data.NewPublicKey != null && _sentNewKey.TryAdd(_http.HttpContext?.Connection.RemoteIpAddress?.ToString() ?? "", true)) {
                 throw new FaultException(new DetailFault(new FaultCode("Server"), new FaultReason("outdated public key"),
                     writer => writer.WriteElementString("publicKey", Namespace, _data.NewPublicKey)), null);
             }

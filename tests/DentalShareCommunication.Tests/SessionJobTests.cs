@@ -43,7 +43,8 @@ namespace DentalShareCommunication.Tests {
             var key = new byte[] { 7, 1, 2, 3, 4, 5 };
             var dataFile = Path.Combine(Path.GetTempPath(), NewId() + ".json");
             File.WriteAllText(dataFile, "{ \"newPublicKey\": \"" + Convert.ToBase64String(key) + "\", \"users\": [ "
-                + "{ \"domain\": \"lab\", \"user\": \"alice\", \"password\": \"alice-pw\", \"workgroup\": \"north\" } ] }");
+                + "{ \"domain\": \"lab\", \"user\": \"alice\", \"password\": \"alice-pw\", \"workgroup\": \"north\" }, "
+                + "{ \"domain\": \"lab\", \"user\": \"bob\", \"password\": \"bob-pw\", \"workgroup\": \"north\" } ] }");
             var app = await BackendFixture.Start(dataFile);
             try {
                 var host = app.Services.GetService(typeof(DentalShareBackend.BackendEndpoints)) as DentalShareBackend.BackendEndpoints;
@@ -52,6 +53,7 @@ namespace DentalShareCommunication.Tests {
 
                 Assert.True(Session.Create(host.SoapUrl, "lab", "alice", "alice-pw").Login(false));
                 Assert.Equal(key, File.ReadAllBytes(keyFile));
+                Assert.True(Session.Create(host.SoapUrl, "lab", "bob", "bob-pw").Login(false));
             }
             finally {
                 await app.StopAsync();
