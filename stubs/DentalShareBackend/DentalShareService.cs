@@ -91,19 +91,26 @@ namespace DentalShareBackend {
             return _uploads.Values.Where(u => rawHashes != null && rawHashes.Contains(u.RawHash)).ToArray();
         }
 
+        /// <summary>An open upload of the caller, or null</summary>
+        private Upload FindOpenUpload(UserSession session, string uploadId) {
+            return uploadId != null && _uploads.TryGetValue(uploadId, out var upload) && upload.Sender == session.User && upload.State == Open
+                ? upload : null;
+        }
+
         /// <summary>An open upload of the caller</summary>
         private Upload OpenUpload(UserSession session, string uploadId) {
-            if (uploadId == null || !_uploads.TryGetValue(uploadId, out var upload) || upload.Sender != session.User || upload.State != Open)
-                throw Fault(new InvalidFileIdException(), "no open upload " + uploadId);
-            return upload;
+            return FindOpenUpload(session, uploadId) ?? throw Fault(new InvalidFileIdException(), "no open upload " + uploadId);
         }
+
+        /// <summary>The address the current request comes from</summary>
+        private string ClientIp => _http.HttpContext?.Connection.RemoteIpAddress?.ToString();
 
         public loginResponse login(loginRequest request) {
             var user = _data.Users.FirstOrDefault(u => IsUser(u, request.user, request.domain));
             if (user == null || user.Password != request.password)
                 throw Fault(new AuthenticationException(), "wrong user or password");
 
-            if (_data.NewPublicKey != null && _sentNewKey.TryAdd(_http.HttpContext?.Connection.RemoteIpAddress?.ToString() ?? "", true)) {
+            if (_data.NewPublicKey != null && _sentNewKey.TryAdd(ClientIp ?? "", true)) {
                 throw new FaultException(new DetailFault(new FaultCode("Server"), new FaultReason("outdated public key"),
                     writer => writer.WriteElementString("publicKey", Namespace, _data.NewPublicKey)), null);
             }
@@ -159,7 +166,7 @@ namespace DentalShareBackend {
             var upload = new Upload {
                 Id = NewId(), Sender = session.User, TargetUser = r.targetUser, TargetDomain = r.targetDomain,
                 IncidentUuid = r.incidentUuid, RawHash = r.rawHash, State = Open,
-                Ip = _http.HttpContext?.Connection.RemoteIpAddress?.ToString(),
+                Ip = ClientIp,
                 HoldUntil = DateTime.UtcNow.AddDays(_data.HoldDays),
             };
             _uploads[upload.Id] = upload;
@@ -177,11 +184,8 @@ namespace DentalShareBackend {
         }
 
         public cancelUploadResponse cancelUpload(cancelUploadRequest request) {
-            var session = Check(request.sessionId);
-            var id = request.uploadGrant?.uploadId;
-            var deleted = id != null && _uploads.TryGetValue(id, out var upload) && upload.Sender == session.User
-                && upload.State == Open && _uploads.TryRemove(id, out _);
-            return new cancelUploadResponse(deleted);
+            var upload = FindOpenUpload(Check(request.sessionId), request.uploadGrant?.uploadId);
+            return new cancelUploadResponse(upload != null && _uploads.TryRemove(upload.Id, out _));
         }
 
         public checkChecksumResponse checkChecksum(checkChecksumRequest request) {
