@@ -55,11 +55,11 @@ namespace DentalShareCommunication.Tests {
 
         [Fact]
         public async Task HttpTimeoutHandler_SlowRequestEndsInTimeout_CallerCancelStaysCancel() {
-            var client = new HttpClient(new HttpTimeoutHandler(new SlowHandler()) { Timeout = TimeSpan.FromMilliseconds(100) }) {
-                Timeout = Timeout.InfiniteTimeSpan
-            };
+            var handler = new HttpTimeoutHandler(new SlowHandler()) { Timeout = TimeSpan.FromMilliseconds(100) };
+            var client = new HttpClient(handler) { Timeout = Timeout.InfiniteTimeSpan };
             await Assert.ThrowsAsync<TimeoutException>(() => client.GetAsync("http://127.0.0.1:9/"));
 
+            handler.Timeout = TimeSpan.FromMinutes(1);  // only the caller's cancel can end the request now
             using (var cancel = new CancellationTokenSource(TimeSpan.FromMilliseconds(20))) {
                 await Assert.ThrowsAnyAsync<OperationCanceledException>(() => client.GetAsync("http://127.0.0.1:9/", cancel.Token));
             }
