@@ -163,7 +163,7 @@ namespace DentalShareCommunication {
                         if (_exoWS.State <= CommunicationState.Opened) {
                             return _exoWS;
                         }
-                        if (_exoWS.State != CommunicationState.Faulted) {
+                        if (_exoWS.State != CommunicationState.Closed) {
                             _exoWS.Abort();
                         }
                     }
@@ -191,7 +191,7 @@ namespace DentalShareCommunication {
         private void CloseWS_islocked() {
             try {
                 Logout();
-                if (_exoWS != null && _exoWS.State != CommunicationState.Faulted) {
+                if (_exoWS != null && _exoWS.State != CommunicationState.Closed) {
                     _exoWS.Abort();
                 }
             } finally {
@@ -732,7 +732,7 @@ namespace DentalShareCommunication {
 
         private bool ImportKeyFromException(FaultException ex) {
             var fault = ex.GetType().GetProperty("Fault", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public).GetValue(ex) as MessageFault;
-            if (fault != null && fault.HasDetail) {
+            if (fault != null && fault.HasDetail && _exoWsUrl.StartsWith("https:", StringComparison.InvariantCultureIgnoreCase)) {
                 using (System.Xml.XmlDictionaryReader reader = fault.GetReaderAtDetailContents()) {
                     if (reader.LocalName == "publicKey") {
                         byte[] publicKey = reader.ReadElementContentAsBase64();

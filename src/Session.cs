@@ -1014,13 +1014,13 @@ namespace DentalShareCommunication {
         #endregion
 
         ///<summary>
-        /// Import public key from exception into store (create if not exists)
+        /// Import public key from exception into store (create if not exists), only when it came over HTTPS
         /// </summary>
         private bool ImportKeyFromException(System.ServiceModel.FaultException ex) {
             var prop = ex.GetType().GetProperty("Fault", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
             var fault = prop.GetValue(ex) as MessageFault;
 
-            if (fault == null || !fault.HasDetail)
+            if (fault == null || !fault.HasDetail || !_solverenWsUrl.StartsWith("https:", StringComparison.InvariantCultureIgnoreCase))
                 return false;
 
             byte[] key;

@@ -1,12 +1,15 @@
 // Stand-in for the DentalShare backend service, which can't be had here: a small ASP.NET Core program that serves the
 // library's own DentalShareWSv2.dentalshare contract over SOAP 1.1 (SoapCore) at /backend/ws/v2/dentalshare, keeps sessions
 // and uploads in memory and reads its users, workgroups, properties and configuration overrides from backend-data.json.
-// It listens on 127.0.0.1 only: HTTP/1.1 (the SOAP client) on the port given by --urls, and HTTP/2 without TLS (h2c) on a
-// second, free port, where the upload and download URLs of its sessions point.
+// It listens on 127.0.0.1 only: HTTP/1.1 (the SOAP client) on the port given by --urls, over TLS with a fresh self-signed
+// certificate when that address is https, and HTTP/2 without TLS (h2c) on a second, free port, where the upload and download
+// URLs of its sessions point.
 using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel.Channels;
 using DentalShareCommunication.DentalShareWSv2;
 using Microsoft.AspNetCore.Builder;
@@ -31,15 +34,21 @@ namespace DentalShareBackend {
         }
 
         /// <summary>
-        /// Builds the stand-in on 127.0.0.1, on the port of the first --urls address (a free one for port 0).
+        /// Builds the stand-in on 127.0.0.1, on the port and scheme of the first --urls address (a free port for 0).
         /// </summary>
         public static WebApplication Build(string[] args, string dataFile) {
             var builder = WebApplication.CreateBuilder(args);
-            var port = new Uri((builder.Configuration["urls"] ?? "http://127.0.0.1:0").Split(';')[0]).Port;
-            var endpoints = new BackendEndpoints();
+            var url = new Uri((builder.Configuration["urls"] ?? "http://127.0.0.1:0").Split(';')[0]);
+            var endpoints = new BackendEndpoints { SoapScheme = url.Scheme };
 
             builder.WebHost.ConfigureKestrel(kestrel => {
-                kestrel.Listen(IPAddress.Loopback, port, o => { o.Protocols = HttpProtocols.Http1; endpoints.Soap = o; });
+                kestrel.Listen(IPAddress.Loopback, url.Port, o => {
+                    o.Protocols = HttpProtocols.Http1;
+                    if (url.Scheme == "https")
+                        o.UseHttps(new CertificateRequest("CN=127.0.0.1", RSA.Create(2048), HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1)
+                            .CreateSelfSigned(DateTimeOffset.UtcNow.AddDays(-1), DateTimeOffset.UtcNow.AddDays(1)));
+                    endpoints.Soap = o;
+                });
                 kestrel.Listen(IPAddress.Loopback, 0, o => { o.Protocols = HttpProtocols.Http2; endpoints.Http2 = o; });
             });
             builder.Services.AddSingleton(endpoints);
@@ -64,7 +73,8 @@ namespace DentalShareBackend {
     /// </summary>
     public class BackendEndpoints {
         public ListenOptions Soap, Http2;
-        public string SoapUrl => $"http://127.0.0.1:{Soap.IPEndPoint.Port}";
+        public string SoapScheme;
+        public string SoapUrl => $"{SoapScheme}://127.0.0.1:{Soap.IPEndPoint.Port}";
         public string Http2Url => $"http://127.0.0.1:{Http2.IPEndPoint.Port}";
     }
 }

@@ -20,8 +20,8 @@ namespace DentalShareCommunication.Tests {
         public BackendEndpoints Endpoints { get; private set; }
         public string Host => Endpoints.SoapUrl;
 
-        public static async Task<WebApplication> Start(string dataFile) {
-            var app = Program.Build(new[] { "--urls", "http://127.0.0.1:0" }, dataFile);
+        public static async Task<WebApplication> Start(string dataFile, string url = "http://127.0.0.1:0") {
+            var app = Program.Build(new[] { "--urls", url }, dataFile);
             await app.StartAsync();
             return app;
         }

@@ -2,7 +2,10 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
+using System.ServiceModel.Security;
 using System.Threading;
 using System.Threading.Tasks;
 using DentalShareCommunication.DentalShareWSv2;
@@ -38,25 +41,37 @@ namespace DentalShareCommunication.Tests {
             Assert.False(refused.IsLoggedin);
         }
 
+        /// <summary>A session that accepts the stand-in's self-signed certificate</summary>
+        private static Session TrustingSession(string host, string user, string password) {
+            var session = Session.Create(host, "lab", user, password);
+            var ws = (dentalshareClient)typeof(Session).GetProperty("SolverenWS", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(session);
+            ws.ClientCredentials.ServiceCertificate.SslCertificateAuthentication = new X509ServiceCertificateAuthentication {
+                CertificateValidationMode = X509CertificateValidationMode.None };
+            return session;
+        }
+
         [Fact]
-        public async Task Login_KeyRollOut_StoresTheNewKeyAndLogsIn() {
+        public async Task Login_KeyRollOut_StoresTheNewKeyAndLogsIn_OverHttpsOnly() {
             var key = new byte[] { 7, 1, 2, 3, 4, 5 };
             var dataFile = Path.Combine(Path.GetTempPath(), NewId() + ".json");
             File.WriteAllText(dataFile, "{ \"newPublicKey\": \"" + Convert.ToBase64String(key) + "\", \"users\": [ "
                 + "{ \"domain\": \"lab\", \"user\": \"alice\", \"password\": \"alice-pw\", \"workgroup\": \"north\" }, "
                 + "{ \"domain\": \"lab\", \"user\": \"bob\", \"password\": \"bob-pw\", \"workgroup\": \"north\" } ] }");
-            var app = await BackendFixture.Start(dataFile);
-            try {
-                var host = app.Services.GetService(typeof(DentalShareBackend.BackendEndpoints)) as DentalShareBackend.BackendEndpoints;
-                var keyFile = Path.Combine(AppContext.BaseDirectory, "keys", new Uri(host.SoapUrl).Authority.Replace(":", ".") + ".key");
-                if (File.Exists(keyFile)) File.Delete(keyFile);
+            foreach (var scheme in new[] { "https", "http" }) {
+                var app = await BackendFixture.Start(dataFile, scheme + "://127.0.0.1:0");
+                try {
+                    var host = app.Services.GetService(typeof(DentalShareBackend.BackendEndpoints)) as DentalShareBackend.BackendEndpoints;
+                    var keyFile = Path.Combine(AppContext.BaseDirectory, "keys", new Uri(host.SoapUrl).Authority.Replace(":", ".") + ".key");
+                    if (File.Exists(keyFile)) File.Delete(keyFile);
 
-                Assert.True(Session.Create(host.SoapUrl, "lab", "alice", "alice-pw").Login(false));
-                Assert.Equal(key, File.ReadAllBytes(keyFile));
-                Assert.True(Session.Create(host.SoapUrl, "lab", "bob", "bob-pw").Login(false));
-            }
-            finally {
-                await app.StopAsync();
+                    // a key sent over plain http is not trusted: the login that brought it fails
+                    Assert.Equal(scheme == "https", TrustingSession(host.SoapUrl, "alice", "alice-pw").Login(false));
+                    Assert.Equal(scheme == "https", File.Exists(keyFile) && File.ReadAllBytes(keyFile).SequenceEqual(key));
+                    Assert.True(TrustingSession(host.SoapUrl, "bob", "bob-pw").Login(false));
+                }
+                finally {
+                    await app.StopAsync();
+                }
             }
         }
 
