@@ -12,7 +12,7 @@ using Xunit;
 namespace DentalShareCommunication.Tests {
 
     /// <summary>
-    /// The rules that the jobs rest on, without a server.
+    /// The rules that the Session calls rest on, without a server.
     /// </summary>
     public class RulesTests {
 

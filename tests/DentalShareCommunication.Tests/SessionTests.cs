@@ -14,14 +14,14 @@ using Xunit;
 namespace DentalShareCommunication.Tests {
 
     /// <summary>
-    /// One test a job, through Session against the stand-in backend.
+    /// One test per Session call, against the stand-in backend.
     /// </summary>
     [Collection("backend")]
-    public class SessionJobTests {
+    public class SessionTests {
 
         private readonly BackendFixture _backend;
 
-        public SessionJobTests(BackendFixture backend) {
+        public SessionTests(BackendFixture backend) {
             _backend = backend;
         }
 
